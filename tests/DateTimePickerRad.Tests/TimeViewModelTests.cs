@@ -8,9 +8,10 @@ public class TimeViewModelTests
     [Fact]
     public void DateTimePickerModelStartsTenDaysAgoAtNoon()
     {
-        var model = new TimeViewModel { SelectedDate = DateTime.Now.AddDays(-10), SelectedTime = TimeSpan.FromHours(12) };
+        var now = DateTime.Now;
+        var model = new TimeViewModel { SelectedDate = now.AddDays(-10), SelectedTime = TimeSpan.FromHours(12) };
 
-        Assert.Equal(DateTime.Now.Date.AddDays(-10).AddHours(12), model.SelectedDate);
+        Assert.Equal(now.Date.AddDays(-10).AddHours(12), model.SelectedDate);
     }
 
     [Fact]
